@@ -35,6 +35,8 @@ namespace kr1
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.ApplicationExitCall) return;
+            e.Cancel = true;
             MyClose();
         }
 
