@@ -95,7 +95,7 @@ namespace kr1
                 
                  MessageBox.Show("Не плохо, количество верных ответов " + bal);
             }
-            if(bal > 6 && bal <= 9)
+            if(bal > 6 && bal < 9)
             {
                     MessageBox.Show("Хорошо, количество верных ответов " + bal);
                 
