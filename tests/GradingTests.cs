@@ -50,7 +50,8 @@ namespace kr1.Tests
         [Test]
         public void Variant2CountsOnlyTheRightAnswers()
         {
-            string[] answers = { "84", "0", "15", "0", "13", "0", "дгжвбае", "0", "11", "84" };
+            var answers = (string[])Keys2.Clone();
+            foreach (int wrong in new[] { 1, 3, 5, 7 }) answers[wrong] = "0";
             Driver.Run(form =>
             {
                 CollectionAssert.AreEqual(new[] { "Не плохо, количество верных ответов 6" }, Finish(form, 2, answers));
