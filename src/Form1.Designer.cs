@@ -854,7 +854,7 @@ namespace kr1
             this.pre.Size = new System.Drawing.Size(902, 434);
             this.pre.TabIndex = 2;
             this.pre.Text = "Предписание";
-            this.pre.Click += new System.EventHandler(this.AboutBox1);
+            this.pre.Click += new System.EventHandler(this.pre_Click);
             // 
             // label3
             // 

@@ -40,7 +40,7 @@ namespace kr1
             MyClose();
         }
 
-        private void AboutBox1(object sender, EventArgs e)
+        private void pre_Click(object sender, EventArgs e)
         {
 
         }
