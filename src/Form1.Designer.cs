@@ -35,7 +35,7 @@ namespace kr1
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.t23 = new System.Windows.Forms.TabControl();
+            this.zadaniya2 = new System.Windows.Forms.TabControl();
             this.tabPage6 = new System.Windows.Forms.TabPage();
             this.t21 = new System.Windows.Forms.TextBox();
             this.v21 = new System.Windows.Forms.Label();
@@ -43,7 +43,7 @@ namespace kr1
             this.t22 = new System.Windows.Forms.TextBox();
             this.v22 = new System.Windows.Forms.Label();
             this.tabPage9 = new System.Windows.Forms.TabPage();
-            this.textBox13 = new System.Windows.Forms.TextBox();
+            this.t23 = new System.Windows.Forms.TextBox();
             this.v23 = new System.Windows.Forms.Label();
             this.tabPage18 = new System.Windows.Forms.TabPage();
             this.t24 = new System.Windows.Forms.TextBox();
@@ -68,7 +68,7 @@ namespace kr1
             this.t220 = new System.Windows.Forms.TextBox();
             this.v210 = new System.Windows.Forms.Label();
             this.varian = new System.Windows.Forms.TabPage();
-            this.text = new System.Windows.Forms.TabControl();
+            this.zadaniya1 = new System.Windows.Forms.TabControl();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.t11 = new System.Windows.Forms.TextBox();
             this.v11 = new System.Windows.Forms.Label();
@@ -119,7 +119,7 @@ namespace kr1
             this.выходToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.оПрограммеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabPage2.SuspendLayout();
-            this.t23.SuspendLayout();
+            this.zadaniya2.SuspendLayout();
             this.tabPage6.SuspendLayout();
             this.tabPage8.SuspendLayout();
             this.tabPage9.SuspendLayout();
@@ -131,7 +131,7 @@ namespace kr1
             this.tabPage23.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.varian.SuspendLayout();
-            this.text.SuspendLayout();
+            this.zadaniya1.SuspendLayout();
             this.tabPage3.SuspendLayout();
             this.tabPage4.SuspendLayout();
             this.tabPage10.SuspendLayout();
@@ -160,7 +160,7 @@ namespace kr1
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.t23);
+            this.tabPage2.Controls.Add(this.zadaniya2);
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -170,23 +170,23 @@ namespace kr1
             this.tabPage2.UseVisualStyleBackColor = true;
             
             // 
-            // t23
+            // zadaniya2
             // 
-            this.t23.Controls.Add(this.tabPage6);
-            this.t23.Controls.Add(this.tabPage8);
-            this.t23.Controls.Add(this.tabPage9);
-            this.t23.Controls.Add(this.tabPage18);
-            this.t23.Controls.Add(this.tabPage19);
-            this.t23.Controls.Add(this.tabPage20);
-            this.t23.Controls.Add(this.tabPage21);
-            this.t23.Controls.Add(this.tabPage22);
-            this.t23.Controls.Add(this.tabPage23);
-            this.t23.Controls.Add(this.tabPage1);
-            this.t23.Location = new System.Drawing.Point(0, 0);
-            this.t23.Name = "t23";
-            this.t23.SelectedIndex = 0;
-            this.t23.Size = new System.Drawing.Size(906, 438);
-            this.t23.TabIndex = 1;
+            this.zadaniya2.Controls.Add(this.tabPage6);
+            this.zadaniya2.Controls.Add(this.tabPage8);
+            this.zadaniya2.Controls.Add(this.tabPage9);
+            this.zadaniya2.Controls.Add(this.tabPage18);
+            this.zadaniya2.Controls.Add(this.tabPage19);
+            this.zadaniya2.Controls.Add(this.tabPage20);
+            this.zadaniya2.Controls.Add(this.tabPage21);
+            this.zadaniya2.Controls.Add(this.tabPage22);
+            this.zadaniya2.Controls.Add(this.tabPage23);
+            this.zadaniya2.Controls.Add(this.tabPage1);
+            this.zadaniya2.Location = new System.Drawing.Point(0, 0);
+            this.zadaniya2.Name = "zadaniya2";
+            this.zadaniya2.SelectedIndex = 0;
+            this.zadaniya2.Size = new System.Drawing.Size(906, 438);
+            this.zadaniya2.TabIndex = 1;
             // 
             // tabPage6
             // 
@@ -253,7 +253,7 @@ namespace kr1
             // tabPage9
             // 
             this.tabPage9.BackColor = System.Drawing.Color.LightYellow;
-            this.tabPage9.Controls.Add(this.textBox13);
+            this.tabPage9.Controls.Add(this.t23);
             this.tabPage9.Controls.Add(this.v23);
             this.tabPage9.Location = new System.Drawing.Point(4, 22);
             this.tabPage9.Name = "tabPage9";
@@ -262,12 +262,12 @@ namespace kr1
             this.tabPage9.TabIndex = 3;
             this.tabPage9.Text = "3";
             // 
-            // textBox13
+            // t23
             // 
-            this.textBox13.Location = new System.Drawing.Point(421, 365);
-            this.textBox13.Name = "textBox13";
-            this.textBox13.Size = new System.Drawing.Size(100, 20);
-            this.textBox13.TabIndex = 2;
+            this.t23.Location = new System.Drawing.Point(421, 365);
+            this.t23.Name = "t23";
+            this.t23.Size = new System.Drawing.Size(100, 20);
+            this.t23.TabIndex = 2;
             // 
             // v23
             // 
@@ -498,7 +498,7 @@ namespace kr1
             // 
             // varian
             // 
-            this.varian.Controls.Add(this.text);
+            this.varian.Controls.Add(this.zadaniya1);
             this.varian.Location = new System.Drawing.Point(4, 22);
             this.varian.Name = "varian";
             this.varian.Padding = new System.Windows.Forms.Padding(3);
@@ -507,23 +507,23 @@ namespace kr1
             this.varian.Text = "Вариант1";
             this.varian.UseVisualStyleBackColor = true;
             // 
-            // text
+            // zadaniya1
             // 
-            this.text.Controls.Add(this.tabPage3);
-            this.text.Controls.Add(this.tabPage4);
-            this.text.Controls.Add(this.tabPage10);
-            this.text.Controls.Add(this.tabPage11);
-            this.text.Controls.Add(this.tabPage12);
-            this.text.Controls.Add(this.tabPage13);
-            this.text.Controls.Add(this.tabPage14);
-            this.text.Controls.Add(this.tabPage15);
-            this.text.Controls.Add(this.tabPage16);
-            this.text.Controls.Add(this.tabPage17);
-            this.text.Location = new System.Drawing.Point(0, 0);
-            this.text.Name = "text";
-            this.text.SelectedIndex = 0;
-            this.text.Size = new System.Drawing.Size(906, 438);
-            this.text.TabIndex = 0;
+            this.zadaniya1.Controls.Add(this.tabPage3);
+            this.zadaniya1.Controls.Add(this.tabPage4);
+            this.zadaniya1.Controls.Add(this.tabPage10);
+            this.zadaniya1.Controls.Add(this.tabPage11);
+            this.zadaniya1.Controls.Add(this.tabPage12);
+            this.zadaniya1.Controls.Add(this.tabPage13);
+            this.zadaniya1.Controls.Add(this.tabPage14);
+            this.zadaniya1.Controls.Add(this.tabPage15);
+            this.zadaniya1.Controls.Add(this.tabPage16);
+            this.zadaniya1.Controls.Add(this.tabPage17);
+            this.zadaniya1.Location = new System.Drawing.Point(0, 0);
+            this.zadaniya1.Name = "zadaniya1";
+            this.zadaniya1.SelectedIndex = 0;
+            this.zadaniya1.Size = new System.Drawing.Size(906, 438);
+            this.zadaniya1.TabIndex = 0;
             // 
             // tabPage3
             // 
@@ -1030,7 +1030,7 @@ namespace kr1
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Load += new System.EventHandler(this.Form1_Load);
             this.tabPage2.ResumeLayout(false);
-            this.t23.ResumeLayout(false);
+            this.zadaniya2.ResumeLayout(false);
             this.tabPage6.ResumeLayout(false);
             this.tabPage6.PerformLayout();
             this.tabPage8.ResumeLayout(false);
@@ -1052,7 +1052,7 @@ namespace kr1
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.varian.ResumeLayout(false);
-            this.text.ResumeLayout(false);
+            this.zadaniya1.ResumeLayout(false);
             this.tabPage3.ResumeLayout(false);
             this.tabPage3.PerformLayout();
             this.tabPage4.ResumeLayout(false);
@@ -1089,7 +1089,7 @@ namespace kr1
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.TabControl t23;
+        private System.Windows.Forms.TabControl zadaniya2;
         private System.Windows.Forms.TabPage tabPage6;
         private System.Windows.Forms.TabPage tabPage8;
         private System.Windows.Forms.TabPage tabPage9;
@@ -1101,7 +1101,7 @@ namespace kr1
         private System.Windows.Forms.TabPage tabPage23;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabPage varian;
-        private System.Windows.Forms.TabControl text;
+        private System.Windows.Forms.TabControl zadaniya1;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.TabPage tabPage4;
         private System.Windows.Forms.TabPage tabPage10;
@@ -1143,7 +1143,7 @@ namespace kr1
         private System.Windows.Forms.Label v210;
         private System.Windows.Forms.TextBox t21;
         private System.Windows.Forms.TextBox t22;
-        private System.Windows.Forms.TextBox textBox13;
+        private System.Windows.Forms.TextBox t23;
         private System.Windows.Forms.TextBox t24;
         private System.Windows.Forms.TextBox t25;
         private System.Windows.Forms.TextBox t26;

@@ -140,7 +140,7 @@ namespace kr1
 
         /// <summary>
         /// Grades variant 2 and writes only the variant-2 column: v2, v444 and reza2. Its boxes are
-        /// t21 to t29 plus textBox13 and t220.
+        /// t21 to t29 and t220.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -149,9 +149,7 @@ namespace kr1
             int vsego = 10;
             if (t21.Text == "84") { bal = bal + 1; } else { bal = bal + 0; }
             if (t22.Text == "16000") { bal = bal + 1; } else { bal = bal + 0; }
-            // Question 3 of this variant is read from textBox13, because the name t23 belongs to
-            // the TabControl that holds this variant's question tabs.
-            if (textBox13.Text == "15") { bal = bal + 1; } else { bal = bal + 0; }
+            if (t23.Text == "15") { bal = bal + 1; } else { bal = bal + 0; }
             if (t24.Text == "3") { bal = bal + 1; } else { bal = bal + 0; }
             if (t25.Text == "13") { bal = bal + 1; } else { bal = bal + 0; }
             if (t26.Text == "4") { bal = bal + 1; } else { bal = bal + 0; }

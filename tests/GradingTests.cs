@@ -9,7 +9,7 @@ namespace kr1.Tests
     {
         static readonly string[] Boxes1 = { "t11", "t12", "t13", "t14", "t15", "t16", "t17", "t18", "t19", "t110" };
         static readonly string[] Keys1 = { "москва", "нос", "10", "1", "16", "3", "бвга", "570", "1", "129" };
-        static readonly string[] Boxes2 = { "t21", "t22", "textBox13", "t24", "t25", "t26", "t27", "t28", "t29", "t220" };
+        static readonly string[] Boxes2 = { "t21", "t22", "t23", "t24", "t25", "t26", "t27", "t28", "t29", "t220" };
         static readonly string[] Keys2 = { "84", "16000", "15", "3", "13", "4", "дгжвбае", "3400", "11", "84" };
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace kr1.Tests
             string[] boxes = variant == 1 ? Boxes1 : Boxes2;
             for (int i = 0; i < boxes.Length; i++) Driver.Field<TextBox>(form, boxes[i]).Text = answers[i];
             Driver.Field<TabControl>(form, "var").SelectedIndex = variant;
-            Driver.Field<TabControl>(form, variant == 1 ? "text" : "t23").SelectedIndex = 9;
+            Driver.Field<TabControl>(form, variant == 1 ? "zadaniya1" : "zadaniya2").SelectedIndex = 9;
             var finish = Driver.Field<Button>(form, variant == 1 ? "button2" : "button1");
             var shown = Driver.WithDialogs(finish.PerformClick, box => box.DialogResult = DialogResult.OK);
             return shown.ConvertAll(Driver.MessageText);
