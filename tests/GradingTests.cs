@@ -92,8 +92,8 @@ namespace kr1.Tests
             {
                 foreach (var band in bands)
                 {
-                    var answers = new string[10];
-                    for (int i = 0; i < 10; i++) answers[i] = i < band.Right ? Keys1[i] : "";
+                    var answers = new string[Keys1.Length];
+                    for (int i = 0; i < Keys1.Length; i++) answers[i] = i < band.Right ? Keys1[i] : "";
                     CollectionAssert.AreEqual(new[] { band.Box + ", количество верных ответов " + band.Right }, Finish(form, 1, answers));
                     Assert.AreEqual("Ваша оценка " + band.Grade, Label(form, "v333"), band.Box);
                     Assert.AreEqual(band.Remark, Label(form, "reza1"), band.Box);
